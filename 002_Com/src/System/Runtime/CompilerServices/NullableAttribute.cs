@@ -2,6 +2,8 @@ namespace System.Runtime.CompilerServices;
 [AttributeUsage (AttributeTargets.Class | AttributeTargets.Property | AttributeTargets.Field | AttributeTargets.Event | AttributeTargets.Parameter | AttributeTargets.ReturnValue | AttributeTargets.GenericParameter, AllowMultiple=false, Inherited=false)]
 internal sealed partial class NullableAttribute : Attribute
 {
+	public readonly byte[] NullableFlags;
+
 	/// <summary>
 	/// The single-byte form applies one nullability flag to the whole type.
 	/// </summary>
