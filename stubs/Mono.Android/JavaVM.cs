@@ -47,7 +47,7 @@ public static class JavaVM {
 			new ("java/io/Serializable", null),
 			new ("android/app/Activity"), new ("android/view/View"), new ("android/graphics/Bitmap"),
 		];
-		foreach (var c in runtime.Concat (SolveVoSdk.Classes ()))
+		foreach (var c in runtime.Concat (SolveVoSdk.Classes ()).Concat (IxreVexSdk.Classes ()))
 			classes [c.Name] = c;
 	}
 
