@@ -41,6 +41,14 @@ public static class JNINativeWrapper {
 	public static Delegate CreateDelegate (Delegate dlg) => dlg;
 }
 
+/// <summary>A list of peers crossing to the Java side as a java.util.List, and back.</summary>
+public static class JavaList<T> where T : class, IJavaObject {
+	public static IntPtr ToLocalJniHandle (IList<T>? items) => JavaVM.NewRef (items?.Select (i => JavaVM.Deref (i.Handle)).ToList ());
+
+	public static IList<T>? FromJniHandle (IntPtr handle, JniHandleOwnership transfer) =>
+		(JavaVM.Take (handle, transfer) as List<object?>)?.Select (o => (T) JavaVM.Peer (o, typeof (T))!).ToList ();
+}
+
 public static unsafe class JNIEnv {
 	public static bool IsInstanceOf (IntPtr obj, IntPtr clazz) => JavaVM.ClassOf (JavaVM.Deref (obj)!).Is ((JavaClass) JavaVM.Deref (clazz)!);
 
@@ -65,6 +73,10 @@ public static unsafe class JNIEnv {
 	public static IntPtr CallObjectMethod (IntPtr obj, IntPtr methodId, JValue* args = null) => JavaVM.NewRef (Call (obj, methodId, args));
 
 	public static int CallIntMethod (IntPtr obj, IntPtr methodId, JValue* args = null) => (int) Call (obj, methodId, args)!;
+
+	public static bool CallBooleanMethod (IntPtr obj, IntPtr methodId, JValue* args = null) => (bool) Call (obj, methodId, args)!;
+
+	public static float CallFloatMethod (IntPtr obj, IntPtr methodId, JValue* args = null) => (float) Call (obj, methodId, args)!;
 
 	public static void CallVoidMethod (IntPtr obj, IntPtr methodId, JValue* args = null) => Call (obj, methodId, args);
 
