@@ -76,76 +76,76 @@ namespace Com.Solvevo.Impl.Sdk.Utils {
 		/// changing one takes effect only when those assemblies are rebuilt.
 		/// </summary>
 		[Register ("FILTER_AD_NETWORK")]
-		public const string FilterAdNetwork = (string) "fan";
+		public const string FilterAdNetwork = "fan";
 
 		[Register ("DISABLE_SET_DATA_DIRECTORY_SUFFIX")]
-		public const string DisableSetDataDirectorySuffix = (string) "disable_set_data_dir_suffix";
+		public const string DisableSetDataDirectorySuffix = "disable_set_data_dir_suffix";
 
 		[Register ("RUN_IN_RELEASE_MODE")]
-		public const string RunInReleaseMode = (string) "run_in_release_mode";
+		public const string RunInReleaseMode = "run_in_release_mode";
 
 		/// <summary>
 		/// Several keys are short abbreviations, such as this one, "dns" and "huc"; the string
 		/// itself is what gets passed, not the constant's name.
 		/// </summary>
 		[Register ("AGE_RESTRICTED_USER")]
-		public const string AgeRestrictedUser = (string) "aru";
+		public const string AgeRestrictedUser = "aru";
 
 		[Register ("DISABLE_AUTO_REFRESH_ON_AD_EXPAND")]
-		public const string DisableAutoRefreshOnAdExpand = (string) "should_stop_auto_refresh_on_ad_expand";
+		public const string DisableAutoRefreshOnAdExpand = "should_stop_auto_refresh_on_ad_expand";
 
 		[Register ("DISABLE_AUTO_RETRIES")]
-		public const string DisableAutoRetries = (string) "disable_auto_retries";
+		public const string DisableAutoRetries = "disable_auto_retries";
 
 		[Register ("DISABLE_PRECACHE")]
-		public const string DisablePrecache = (string) "disable_precache";
+		public const string DisablePrecache = "disable_precache";
 
 		[Register ("FORCE_PRECACHE")]
-		public const string ForcePrecache = (string) "force_precache";
+		public const string ForcePrecache = "force_precache";
 
 		[Register ("FORWARDING_CLICK_SCHEME")]
-		public const string ForwardingClickScheme = (string) "forwarding_click_scheme";
+		public const string ForwardingClickScheme = "forwarding_click_scheme";
 
 		[Register ("CLOSE_AD_ON_FORWARDING_CLICK_SCHEME")]
-		public const string CloseAdOnForwardingClickScheme = (string) "close_ad_on_forwarding_click_scheme";
+		public const string CloseAdOnForwardingClickScheme = "close_ad_on_forwarding_click_scheme";
 
 		[Register ("ENABLE_SEQUENTIAL_CACHING")]
-		public const string EnableSequentialCaching = (string) "esc";
+		public const string EnableSequentialCaching = "esc";
 
 		[Register ("BLOCK_FULLSCREEN_ADS_SHOWING_IF_ACTIVITY_FINISHING")]
-		public const string BlockFullscreenAdsShowingIfActivityFinishing = (string) "fullscreen_ads_block_showing_if_activity_is_finishing";
+		public const string BlockFullscreenAdsShowingIfActivityFinishing = "fullscreen_ads_block_showing_if_activity_is_finishing";
 
 		[Register ("CLOSE_URL_AD_VALUE")]
-		public const string CloseUrlAdValue = (string) "enable_close_URL_ad_value";
+		public const string CloseUrlAdValue = "enable_close_URL_ad_value";
 
 		[Register ("CONSENT_DIALOG_STATE")]
-		public const string ConsentDialogState = (string) "consent_dialog_state";
+		public const string ConsentDialogState = "consent_dialog_state";
 
 		[Register ("DO_NOT_SELL")]
-		public const string DoNotSell = (string) "dns";
+		public const string DoNotSell = "dns";
 
 		[Register ("SHOULD_USE_EXOPLAYER")]
-		public const string ShouldUseExoplayer = (string) "should_use_exoplayer_if_available";
+		public const string ShouldUseExoplayer = "should_use_exoplayer_if_available";
 
 		[Register ("ALLOW_IMMEDIATE_AUTO_REFRESH_PAUSE")]
-		public const string AllowImmediateAutoRefreshPause = (string) "allow_pause_auto_refresh_immediately";
+		public const string AllowImmediateAutoRefreshPause = "allow_pause_auto_refresh_immediately";
 
 		[Register ("USE_NEW_POSTBACK_MANAGER")]
-		public const string UseNewPostbackManager = (string) "use_new_postback_manager";
+		public const string UseNewPostbackManager = "use_new_postback_manager";
 
 		[Register ("AUDIO_FOCUS_REQUEST")]
-		public const string AudioFocusRequest = (string) "audio_focus_request";
+		public const string AudioFocusRequest = "audio_focus_request";
 
 		[Register ("USER_AGENT_COLLECTION_ENABLED")]
-		public const string UserAgentCollectionEnabled = (string) "user_agent_collection_enabled";
+		public const string UserAgentCollectionEnabled = "user_agent_collection_enabled";
 
 		[Register ("IS_ADAPTIVE_BANNER")]
-		public const string IsAdaptiveBanner = (string) "adaptive_banner";
+		public const string IsAdaptiveBanner = "adaptive_banner";
 
 		[Register ("HAS_USER_CONSENT")]
-		public const string HasUserConsent = (string) "huc";
+		public const string HasUserConsent = "huc";
 
 		[Register ("INITIALIZATION_DELAY_MILLIS")]
-		public const string InitializationDelayMillis = (string) "initialization_delay_ms";
+		public const string InitializationDelayMillis = "initialization_delay_ms";
 	}
 }
