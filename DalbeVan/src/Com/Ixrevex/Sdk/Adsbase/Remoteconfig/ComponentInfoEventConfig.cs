@@ -70,8 +70,7 @@ namespace Com.Ixrevex.Sdk.Adsbase.Remoteconfig {
 				// One slot for the single long argument. The buffer lives only for this call.
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (p0);
-				var __rm = _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
 			} finally {
 			}
 		}

@@ -89,8 +89,7 @@ namespace Com.Ixrevex.Sdk.Adsbase.Remoteconfig {
 			const string __id = "a.()D";
 			try {
 				// A virtual call, so a Java subclass's a runs when the object is one.
-				var __rm = _members.InstanceMethods.InvokeVirtualDoubleMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualDoubleMethod (__id, this, null);
 			} finally {
 			}
 		}
@@ -122,8 +121,7 @@ namespace Com.Ixrevex.Sdk.Adsbase.Remoteconfig {
 		{
 			const string __id = "b.()I";
 			try {
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 			} finally {
 			}
 		}

@@ -83,8 +83,7 @@ namespace Com.Ixrevex.Sdk.Adsbase.Remoteconfig {
 
 			try {
 				// Virtual dispatch reaches a Java override, and through n_A a .NET override.
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 			} finally {
 			}
 		}
@@ -108,8 +107,7 @@ namespace Com.Ixrevex.Sdk.Adsbase.Remoteconfig {
 			const string __id = "b.()D";
 
 			try {
-				var __rm = _members.InstanceMethods.InvokeVirtualDoubleMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualDoubleMethod (__id, this, null);
 			} finally {
 			}
 		}
@@ -133,8 +131,7 @@ namespace Com.Ixrevex.Sdk.Adsbase.Remoteconfig {
 			const string __id = "c.()D";
 
 			try {
-				var __rm = _members.InstanceMethods.InvokeVirtualDoubleMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualDoubleMethod (__id, this, null);
 			} finally {
 			}
 		}
